@@ -43,6 +43,13 @@ namespace PDIMain9
 		public static void IDERegister()
 		{
 			PDIMain9.Units.PDIMain9.FormPDInterFace = new PDIMain9.TFormPDInterFace();
+			PDIMain9.Units.PDIMain9.FormPDInterFace.Closed += new System.EventHandler(PDIMain9.TFormPDInterFace.Destroyed);
+		}
+		
+		public void TasteGedrueckt(object Sender, System.Windows.Forms.KeyEventArgs E)
+		{
+			if (E.KeyCode == System.Windows.Forms.Keys.Escape)
+				Close();
 		}
 		
 		public static void Destroyed(object Sender, System.EventArgs E)
