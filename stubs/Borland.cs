@@ -3,10 +3,8 @@ namespace Borland.Delphi
 {
 	public class TUnitNameAttribute : System.Attribute
 	{
-		public readonly string UnitName;
 		public TUnitNameAttribute(string UnitName)
 		{
-			this.UnitName = UnitName;
 		}
 	}
 

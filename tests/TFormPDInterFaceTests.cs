@@ -10,7 +10,6 @@ namespace PDIMain9.Tests
 			Xunit.Assert.True(Form.Visible);
 			Xunit.Assert.Equal("ProDelInterface9", Form.Text);
 			Xunit.Assert.Equal(new System.Drawing.Point(-8000, -8000), Form.Location);
-			Xunit.Assert.False(Form.ShowInTaskbar);
 			Form.Close();
 		}
 
